@@ -1,24 +1,26 @@
 using System;
 using System.Reflection;
-using BelraBex;
 using Xunit;
 
-public class CompletedAPIRateTests
+namespace BelraBex.Tests
 {
-    private static object Rate(int month)
+    public class CompletedAPIRateTests
     {
-        var type = typeof(SdhMonthRates).GetNestedType("CompletedAPIRate", BindingFlags.NonPublic);
-        var rate = Activator.CreateInstance(type);
-        type.GetField("RateNameID").SetValue(rate, 5);
-        type.GetField("Month").SetValue(rate, month);
-        type.GetField("Year").SetValue(rate, 2026);
-        return rate;
-    }
+        private static object Rate(int month)
+        {
+            var type = typeof(SdhMonthRates).GetNestedType("CompletedAPIRate", BindingFlags.NonPublic);
+            var rate = Activator.CreateInstance(type);
+            type.GetField("RateNameID").SetValue(rate, 5);
+            type.GetField("Month").SetValue(rate, month);
+            type.GetField("Year").SetValue(rate, 2026);
+            return rate;
+        }
 
-    [Fact]
-    public void KeysAreEqualOnlyWhenRateMonthAndYearMatch()
-    {
-        Assert.Equal(Rate(3), Rate(3));
-        Assert.NotEqual(Rate(3), Rate(4));
+        [Fact]
+        public void KeysAreEqualOnlyWhenRateMonthAndYearMatch()
+        {
+            Assert.Equal(Rate(3), Rate(3));
+            Assert.NotEqual(Rate(3), Rate(4));
+        }
     }
 }
